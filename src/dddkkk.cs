@@ -1,0 +1,32 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+public partial class dddkkk:MonoBehaviour {
+	void Start() {
+	}
+	void Update() {
+		mouse();
+		this.transform.Rotate(UpMousePositionY * Speed, UpMousePositionX * Speed, 0);
+	}
+	void mouse() {
+		// Right button press records the start point so the first drag frame rotates by zero.
+		if(Input.GetMouseButtonDown(1)) {
+			mouseButton = 1;
+			mousePositionX = Input.mousePosition.x;
+			mousePositionY = Input.mousePosition.y;
+		}
+		if(Input.GetMouseButtonUp(1)) {
+			mouseButton = 0;
+		}
+		if(mouseButton == 1) {
+			// The delta since last frame is scaled by frame time, then by Speed in Update;
+			// releasing the button zeroes it so rotation stops.
+			UpMousePositionX = (Input.mousePosition.x - mousePositionX) * Time.deltaTime;
+			UpMousePositionY = (Input.mousePosition.y - mousePositionY) * Time.deltaTime;
+			mousePositionX = Input.mousePosition.x;
+			mousePositionY = Input.mousePosition.y;
+		} else {
+			UpMousePositionX = 0;
+			UpMousePositionY = 0;
+		}
+	}
+}
