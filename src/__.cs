@@ -2,12 +2,16 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 public partial class createFarmScrallbar:MonoBehaviour {
+	Scrollbar bar;
+	public float valuee;
+	public float Speed;
 	public void Downvalue() {
 		bar = this.gameObject.GetComponent<Scrollbar>();
 		valuee = bar.value * Speed;
 	}
 }
 public partial class createFramemove:MonoBehaviour {
+	public Scrollbar bar;
 	void Update() {
 		// Scrollbar value runs 0 to 1, so with Speed 500 the panel target y goes from 1000 down to
 		// 500 as the bar moves.
@@ -21,6 +25,7 @@ public partial class createFramemove:MonoBehaviour {
 	}
 }
 public partial class create:MonoBehaviour {
+	public GameObject farm;
 	void Start() {
 	}
 	void Update() {

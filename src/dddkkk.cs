@@ -1,6 +1,9 @@
 using UnityEngine;
 using UnityEngine.SceneManagement;
 public partial class dddkkk:MonoBehaviour {
+	public float Speed;
+	int mouseButton;
+	float mousePositionX, mousePositionY, UpMousePositionX, UpMousePositionY;
 	void Start() {
 	}
 	void Update() {

@@ -2,6 +2,8 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 public partial class move:MonoBehaviour {
 	Rigidbody _rigidbody;
+	float moveSpeed;
+	public float JumpSpeed;
 	public move() {
 		moveSpeed=10f;
 	}
