@@ -1,14 +1,9 @@
-// A plain stand-in for the Unity engine: only the members that src/ and example/ call.
-using System;
-using System.Collections.Generic;
-using System.Linq;
+// A plain stand-in for the Unity engine: the members that src/ and example/ call.
 using System.Reflection;
 namespace UnityEngine {
 	public struct Vector3 {
 		public float x, y, z;
-		public Vector3(float x, float y, float z) {
-			this.x = x; this.y = y; this.z = z;
-		}
+		public Vector3(float x, float y, float z) => (this.x, this.y, this.z) = (x, y, z);
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
 		public override string ToString() => $"({x:0.##}, {y:0.##}, {z:0.##})";
 	}
@@ -21,12 +16,11 @@ namespace UnityEngine {
 		public static float deltaTime;
 	}
 	public static class Input {
-		// Keys held this frame and in the frame before; the host sets both.
 		public static HashSet<KeyCode> held = new(), last = new();
 		public static Vector3 mousePosition;
 		public static bool GetKey(KeyCode key) => held.Contains(key);
-		public static bool GetMouseButtonDown(int button) => held.Contains(KeyCode.Mouse0 + button) && !last.Contains(KeyCode.Mouse0 + button);
-		public static bool GetMouseButtonUp(int button) => last.Contains(KeyCode.Mouse0 + button) && !held.Contains(KeyCode.Mouse0 + button);
+		public static bool GetMouseButtonDown(int button) => held.Except(last).Contains(KeyCode.Mouse0 + button);
+		public static bool GetMouseButtonUp(int button) => last.Except(held).Contains(KeyCode.Mouse0 + button);
 	}
 	public class GameObject {
 		List<Component> components = new();
@@ -41,9 +35,8 @@ namespace UnityEngine {
 		}
 		public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 		public void SendMessage(string name) {
-			foreach(Component c in components) {
+			foreach(Component c in components)
 				c.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(c, null);
-			}
 		}
 	}
 	public class Component {
@@ -59,7 +52,7 @@ namespace UnityEngine {
 		public void Rotate(float x, float y, float z) => eulerAngles += new Vector3(x, y, z);
 	}
 	public class Rigidbody : Component {
-		// A body of mass 1 with no gravity: an impulse adds straight to velocity.
+		// Mass 1, no gravity.
 		public Vector3 velocity;
 		public void AddForce(Vector3 force, ForceMode mode) => velocity += force;
 	}
