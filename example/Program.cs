@@ -7,7 +7,7 @@ public class Program {
 	public Program() {
 		player.AddComponent<Rigidbody>();
 		player.AddComponent<move>().JumpSpeed = 5;
-		view.AddComponent<dddkkk>().Speed = 10;
+		view.AddComponent<dddkkk>().Speed = 1;
 		menu.AddComponent<create>().farm = farm;
 		farm.SetActive(false);
 		bar.AddComponent<createFarmScrallbar>().Speed = 500;

@@ -21,10 +21,10 @@ public partial class dddkkk:MonoBehaviour {
 			mouseButton = 0;
 		}
 		if(mouseButton == 1) {
-			// The delta since last frame is scaled by frame time, then by Speed in Update;
+			// The delta since last frame is scaled by Speed in Update;
 			// releasing the button zeroes it so rotation stops.
-			UpMousePositionX = (Input.mousePosition.x - mousePositionX) * Time.deltaTime;
-			UpMousePositionY = (Input.mousePosition.y - mousePositionY) * Time.deltaTime;
+			UpMousePositionX = Input.mousePosition.x - mousePositionX;
+			UpMousePositionY = Input.mousePosition.y - mousePositionY;
 			mousePositionX = Input.mousePosition.x;
 			mousePositionY = Input.mousePosition.y;
 		} else {

@@ -29,7 +29,7 @@ public partial class move:MonoBehaviour {
 			this.transform.Translate(-1*moveSpeed*Time.deltaTime,0,0);
 		}
 		//跳跃
-		if(Input.GetKey(KeyCode.Space)&&Mathf.Abs(_rigidbody.velocity.y)<0.001f) {
+		if(Input.GetKeyDown(KeyCode.Space)&&Mathf.Abs(_rigidbody.velocity.y)<0.001f) {
 			this._rigidbody.AddForce(new Vector3(0,JumpSpeed,0),ForceMode.Impulse);
 		}
 

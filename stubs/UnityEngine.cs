@@ -19,7 +19,8 @@ namespace UnityEngine {
 		public static HashSet<KeyCode> held = new(), last = new();
 		public static Vector3 mousePosition;
 		public static bool GetKey(KeyCode key) => held.Contains(key);
-		public static bool GetMouseButtonDown(int button) => held.Except(last).Contains(KeyCode.Mouse0 + button);
+		public static bool GetKeyDown(KeyCode key) => held.Except(last).Contains(key);
+		public static bool GetMouseButtonDown(int button) => GetKeyDown(KeyCode.Mouse0 + button);
 		public static bool GetMouseButtonUp(int button) => last.Except(held).Contains(KeyCode.Mouse0 + button);
 	}
 	public class GameObject {
@@ -63,6 +64,4 @@ namespace UnityEngine.UI {
 	}
 }
 namespace UnityEngine.SceneManagement {
-	public class SceneManager {
-	}
 }
