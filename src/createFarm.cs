@@ -15,8 +15,7 @@ public partial class createFramemove:MonoBehaviour {
 	void Update() {
 		// Scrollbar value runs 0 to 1, so with Speed 500 the panel target y goes from 1000 down to
 		// 500 as the bar moves.
-		float move = -bar.gameObject.GetComponent<createFarmScrallbar>().valuee + 1000f;
-		moveTo(move);
+		moveTo(-bar.gameObject.GetComponent<createFarmScrallbar>().valuee + 1000f);
 	}
 	void moveTo(float y) {
 		// Translates by the difference to the target, so the panel lands exactly on y each frame.
