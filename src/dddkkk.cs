@@ -3,12 +3,12 @@ using UnityEngine.SceneManagement;
 public partial class dddkkk:MonoBehaviour {
 	public float Speed;
 	int mouseButton;
-	float mousePositionX, mousePositionY, UpMousePositionX, UpMousePositionY;
+	float mousePositionX, mousePositionY, mouseDeltaX, mouseDeltaY;
 	void Start() {
 	}
 	void Update() {
 		mouse();
-		this.transform.Rotate(UpMousePositionY * Speed, UpMousePositionX * Speed, 0);
+		this.transform.Rotate(mouseDeltaY * Speed, mouseDeltaX * Speed, 0);
 	}
 	void mouse() {
 		// Right button press records the start point so the first drag frame rotates by zero.
@@ -23,13 +23,13 @@ public partial class dddkkk:MonoBehaviour {
 		if(mouseButton == 1) {
 			// The delta since last frame is scaled by Speed in Update;
 			// releasing the button zeroes it so rotation stops.
-			UpMousePositionX = Input.mousePosition.x - mousePositionX;
-			UpMousePositionY = Input.mousePosition.y - mousePositionY;
+			mouseDeltaX = Input.mousePosition.x - mousePositionX;
+			mouseDeltaY = Input.mousePosition.y - mousePositionY;
 			mousePositionX = Input.mousePosition.x;
 			mousePositionY = Input.mousePosition.y;
 		} else {
-			UpMousePositionX = 0;
-			UpMousePositionY = 0;
+			mouseDeltaX = 0;
+			mouseDeltaY = 0;
 		}
 	}
 }
